@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Command;
+using Constants = Command.Constants;
 
 
 

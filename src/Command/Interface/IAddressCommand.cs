@@ -1,0 +1,8 @@
+namespace Command.Interface {
+    /// <summary>
+    /// Befehl für die Motoradresse
+    /// </summary>
+    public interface IAddressCommand : ICommand {
+        int NewMotorAdress { get; set; }
+    }
+}

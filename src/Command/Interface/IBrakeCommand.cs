@@ -1,0 +1,8 @@
+namespace Command.Interface {
+    /// <summary>
+    /// Befehl für eine Zeitkonstante der Bremse
+    /// </summary>
+    public interface IBrakeCommand : ICommand {
+        uint Brake { get; set; }
+    }
+}

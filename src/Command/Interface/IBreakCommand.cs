@@ -1,0 +1,8 @@
+namespace Command.Interface {
+    /// <summary>
+    /// Befehl für die Bremszeit
+    /// </summary>
+    public interface IBreakCommand : ICommand {
+        double Break { get; set; }
+    }
+}

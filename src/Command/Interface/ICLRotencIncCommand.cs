@@ -1,0 +1,8 @@
+namespace Command.Interface {
+    /// <summary>
+    /// Befehl für den Faktor des Zählbetrags des Encoders
+    /// </summary>
+    public interface ICLRotencIncCommand : ICommand {
+        int RotencInc { get; set; }
+    }
+}

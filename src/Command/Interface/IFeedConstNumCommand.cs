@@ -1,0 +1,8 @@
+namespace Command.Interface {
+    /// <summary>
+    /// Befehl für den Zähler der Vorschubkonstante
+    /// </summary>
+    public interface IFeedConstNumCommand : ICommand {
+        int FeedConstNum { get; set; }
+    }
+}

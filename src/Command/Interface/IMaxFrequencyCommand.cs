@@ -1,0 +1,8 @@
+namespace Command.Interface {
+    /// <summary>
+    /// Befehl für eine Maximalfrequenz
+    /// </summary>
+    public interface IMaxFrequencyCommand : ICommand {
+        double MaxFrequency { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Command.Interface {
+    /// <summary>
+    /// Befehl für den Phasenstrom
+    /// </summary>
+    public interface IPhaseCurrentCommand : ICommand {
+        int PhaseCurrent { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Command.Interface {
+    /// <summary>
+    /// Befehl für den Positionsmodus
+    /// </summary>
+    public interface IPositionModeCommand : ICommand {
+        byte[] PositionMode { get; set; }
+    }
+}

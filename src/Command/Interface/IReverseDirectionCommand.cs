@@ -1,0 +1,8 @@
+namespace Command.Interface {
+    /// <summary>
+    /// Befehl für die Richtungsumkehr
+    /// </summary>
+    public interface IReverseDirectionCommand : ICommand {
+        bool ReverseDirection { get; set; }
+    }
+}

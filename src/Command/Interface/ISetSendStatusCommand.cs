@@ -1,0 +1,8 @@
+namespace Command.Interface {
+    /// <summary>
+    /// Befehl für das Senden des Status nach einem Befehl
+    /// </summary>
+    public interface ISetSendStatusCommand : ICommand {
+        bool SetSendStatus { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Command.Interface {
+    /// <summary>
+    /// Befehl für den Softwarefilter
+    /// </summary>
+    public interface ISoftwareFilterCommand : ICommand {
+        int SoftwareFilter { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Command.Interface {
+    /// <summary>
+    /// Befehl für den Status
+    /// </summary>
+    public interface IStatusCommand : ICommand {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Command.Interface {
+    /// <summary>
+    /// Befehl für die Anzahl der Schritte
+    /// </summary>
+    public interface IStepsCommand : ICommand {
+        int Steps { get; set; }
+    }
+}

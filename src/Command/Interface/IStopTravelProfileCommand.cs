@@ -1,0 +1,8 @@
+namespace Command.Interface {
+    /// <summary>
+    /// Befehl für das Stoppen des Fahrprofils
+    /// </summary>
+    public interface IStopTravelProfileCommand : ICommand {
+        int StopType { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Command.Interface {
+    /// <summary>
+    /// Befehl für das Unterdrücken der Antworten
+    /// </summary>
+    public interface ISuppressResponseCommand : ICommand {
+        int Suppress { get; set; }
+    }
+}

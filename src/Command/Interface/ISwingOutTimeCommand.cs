@@ -1,0 +1,8 @@
+namespace Command.Interface {
+    /// <summary>
+    /// Befehl für die Stillsetzzeit
+    /// </summary>
+    public interface ISwingOutTimeCommand : ICommand {
+        int SwingOutTime { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Command.Interface {
+    /// <summary>
+    /// Befehl für die Version
+    /// </summary>
+    public interface IVersionCommand : ICommand {
+    }
+}
