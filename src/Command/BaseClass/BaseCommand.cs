@@ -8,7 +8,7 @@ namespace Command.BaseClass {
     /// <summary>
     /// Basisklasse der Befehle: baut die Rahmen eines Befehls und wertet die Antwort des Motors aus
     /// </summary>
-    public class BaseCommand : ICommand {
+    internal class BaseCommand : ICommand {
         private static readonly string[] bareReadKeys = { "$", "C", "I", "v" };
         private readonly int motorAddress;
         private readonly string key;

@@ -5,7 +5,7 @@ namespace Command.Setting {
     /// Die Einstellungen der seriellen Schnittstelle (Standard: 115200 Baud, 8N1)
     /// </summary>
     public class SerialPortSettings {
-        private const int ReadTimeoutMilliseconds = 1000;
+        private const int TimeoutMilliseconds = 1000;
         private readonly SerialPort serialPort = new SerialPort();
 
         public SerialPortSettings() {
@@ -13,8 +13,8 @@ namespace Command.Setting {
             this.serialPort.DataBits = 8;
             this.serialPort.Parity = Parity.None;
             this.serialPort.StopBits = StopBits.One;
-            this.serialPort.ReadTimeout = ReadTimeoutMilliseconds;
-            this.serialPort.WriteTimeout = ReadTimeoutMilliseconds;
+            this.serialPort.ReadTimeout = TimeoutMilliseconds;
+            this.serialPort.WriteTimeout = TimeoutMilliseconds;
         }
 
         /// <summary>
