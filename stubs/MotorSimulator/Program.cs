@@ -36,11 +36,14 @@ namespace MotorSimulator {
         /// </summary>
         private static string Answer(Dictionary<int, Motor> motors, string frame) {
             string digits = new string(frame.Skip(1).TakeWhile(char.IsDigit).ToArray());
-            Motor motor;
-            if (!frame.StartsWith("#") || digits.Length == 0 || !motors.TryGetValue(int.Parse(digits), out motor)) {
+            if (!frame.StartsWith("#") || digits.Length == 0) {
                 return null;
             }
             int address = int.Parse(digits);
+            Motor motor;
+            if (!motors.TryGetValue(address, out motor)) {
+                return null;
+            }
             string body = frame.Substring(1 + digits.Length);
             string value;
             try {
