@@ -63,12 +63,14 @@ namespace CommandsPD4I.Tests {
             Assert.True(motor.IsSpeedModeActive());
             Assert.True(motor.SetPositionType(6));
             Assert.True(motor.IsFlagPositionModeActive());
+            Assert.False(motor.IsPositionModeActive());
             Assert.True(motor.SetPositionType(7));
             Assert.True(motor.IsClockDirectionModeActive());
             Assert.True(motor.SetPositionType(11));
             Assert.True(motor.IsAnalogModeActive());
             Assert.True(motor.SetPositionType(12));
             Assert.True(motor.IsJoyStickModeActive());
+            Assert.False(motor.IsSpeedModeActive());
             Assert.True(motor.SetPositionType(15));
             Assert.True(motor.IsTorqueModeActive());
             Assert.False(motor.IsMasterModeActive());

@@ -71,15 +71,6 @@ namespace CommandsPD4I.Tests {
         }
 
         [Fact]
-        public void ValueThatIsNoInteger_GivesValueError() {
-            ComMotorCommands motor = this.fixture.Motor(1);
-            Assert.True(motor.SetBreak(0.5));
-            Assert.Equal(0, motor.GetBreak(0));
-            Assert.True(motor.ErrorFlag);
-            Assert.Equal((int)ErrorMessageWheel.ValueError, motor.ErrorNumber);
-        }
-
-        [Fact]
         public void RefusedValues_AreNotSent() {
             ComMotorCommands motor = this.fixture.Motor(1);
             Assert.True(motor.SetDirection(1));
@@ -106,7 +97,7 @@ namespace CommandsPD4I.Tests {
             Assert.True(motor.SetLimitSwitchBehavior(0, 4, 1024, 2048));
 
             int refInternal, norInternal, refExternal, norExternal;
-            motor.GetLimitSwitchBehavior(out refInternal, out norInternal, out refExternal, out norExternal);
+            Assert.False(motor.GetLimitSwitchBehavior(out refInternal, out norInternal, out refExternal, out norExternal));
             Assert.Equal((1, 4, 1024, 2048), (refInternal, norInternal, refExternal, norExternal));
             Assert.True(motor.ErrorFlag);
             Assert.Equal((int)ErrorMessageWheel.LimitSwitchBehaviorError, motor.ErrorNumber);

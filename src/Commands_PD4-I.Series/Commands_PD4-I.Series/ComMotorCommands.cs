@@ -385,7 +385,8 @@ namespace CommandsPD4I {
         public double GetBreak(int operationNumber) {
             IBreakCommand breakCommand = this.commandFactory.getBreakCommand(this.motorAddress);
             breakCommand.OperationNumber = operationNumber;
-            return this.ReadAndGetIntResponseFromCommand(breakCommand, this.motorAddress);
+            this.ReadCommand(breakCommand, this.motorAddress);
+            return breakCommand.Break;
         }
 
         /// <summary>
@@ -929,7 +930,7 @@ namespace CommandsPD4I {
                 this.ErrorMessage = Error.createError(true, Messages.errorGetLimitSwitchBehavior,
                     (int)ErrorMessageWheel.LimitSwitchBehaviorError, this.Supportlog, new StackTrace(true));
             }
-            return true;
+            return refIntSet && norIntSet && refExtSet && norExtSet;
         }
 
         /// <summary>
@@ -1088,7 +1089,8 @@ namespace CommandsPD4I {
         public double GetStartFrequency(int operationNumber) {
             IStartFrequencyCommand startFrequencyCommand = this.commandFactory.getStartFrequencyCommand(this.motorAddress);
             startFrequencyCommand.OperationNumber = operationNumber;
-            return this.ReadAndGetIntResponseFromCommand(startFrequencyCommand, this.motorAddress);
+            this.ReadCommand(startFrequencyCommand, this.motorAddress);
+            return startFrequencyCommand.StartFrequency;
         }
 
         /// <summary>
@@ -2272,7 +2274,7 @@ namespace CommandsPD4I {
         public bool IsPositionModeActive(byte statusByte) {
             if (!statusByte.Equals("")) {
                 int statusInt = Convert.ToInt32(statusByte);
-                if (statusInt >= 17 && (statusInt & 17) == 17) {
+                if (statusInt >= 17 && (statusInt & 241) == 17) {
                     return true;
                 } else {
                     return false;
@@ -2289,7 +2291,7 @@ namespace CommandsPD4I {
         public bool IsSpeedModeActive(byte statusByte) {
             if (!statusByte.Equals("")) {
                 int statusInt = Convert.ToInt32(statusByte);
-                if (statusInt >= 33 && (statusInt & 33) == 33) {
+                if (statusInt >= 33 && (statusInt & 241) == 33) {
                     return true;
                 } else {
                     return false;
@@ -2306,7 +2308,7 @@ namespace CommandsPD4I {
         public bool IsFlagPositionModeActive(byte statusByte) {
             if (!statusByte.Equals("")) {
                 int statusInt = Convert.ToInt32(statusByte);
-                if (statusInt >= 49 && (statusInt & 49) == 49) {
+                if (statusInt >= 49 && (statusInt & 241) == 49) {
                     return true;
                 } else {
                     return false;
@@ -2323,7 +2325,7 @@ namespace CommandsPD4I {
         public bool IsClockDirectionModeActive(byte statusByte) {
             if (!statusByte.Equals("")) {
                 int statusInt = Convert.ToInt32(statusByte);
-                if (statusInt >= 65 && (statusInt & 65) == 65) {
+                if (statusInt >= 65 && (statusInt & 241) == 65) {
                     return true;
                 } else {
                     return false;
@@ -2340,7 +2342,7 @@ namespace CommandsPD4I {
         public bool IsJoyStickModeActive(byte statusByte) {
             if (!statusByte.Equals("")) {
                 int statusInt = Convert.ToInt32(statusByte);
-                if (statusInt >= 97 && (statusInt & 97) == 97) {
+                if (statusInt >= 97 && (statusInt & 241) == 97) {
                     return true;
                 } else {
                     return false;
@@ -2357,7 +2359,7 @@ namespace CommandsPD4I {
         public bool IsAnalogModeActive(byte statusByte) {
             if (!statusByte.Equals("")) {
                 int statusInt = Convert.ToInt32(statusByte);
-                if (statusInt >= 81 && (statusInt & 81) == 81) {
+                if (statusInt >= 81 && (statusInt & 241) == 81) {
                     return true;
                 } else {
                     return false;
@@ -2374,7 +2376,7 @@ namespace CommandsPD4I {
         public bool IsTorqueModeActive(byte statusByte) {
             if (!statusByte.Equals("")) {
                 int statusInt = Convert.ToInt32(statusByte);
-                if (statusInt >= 145 && (statusInt & 145) == 145) {
+                if (statusInt >= 145 && (statusInt & 241) == 145) {
                     return true;
                 } else {
                     return false;
@@ -2391,7 +2393,7 @@ namespace CommandsPD4I {
         public bool IsMasterModeActive(byte statusByte) {
             if (!statusByte.Equals("")) {
                 int statusInt = Convert.ToInt32(statusByte);
-                if (statusInt >= 161 && (statusInt & 161) == 161) {
+                if (statusInt >= 161 && (statusInt & 241) == 161) {
                     return true;
                 } else {
                     return false;
