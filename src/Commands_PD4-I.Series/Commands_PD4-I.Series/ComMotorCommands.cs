@@ -117,7 +117,7 @@ namespace CommandsPD4I {
             if (this.GetStatus(out statusbyte)) {
                 return statusbyte;
             } else {
-                return Convert.ToByte(false);
+                return 0;
             }
         }
 
@@ -413,7 +413,7 @@ namespace CommandsPD4I {
         /// <returns>Flag, ob der Befehl erfolgreich war</returns>
         public bool SetMaxFrequency(int maxFrequency) {
             IMaxFrequencyCommand maxFrequencyCommand = this.commandFactory.getMaxFrequencyCommand(this.motorAddress);
-            maxFrequencyCommand.MaxFrequency = (double)maxFrequency;
+            maxFrequencyCommand.MaxFrequency = maxFrequency;
             return this.WriteCommand(maxFrequencyCommand, this.motorAddress);
         }
 
@@ -836,14 +836,12 @@ namespace CommandsPD4I {
             int limitSwitchBehavior = 0;
 
             //Get rererence Run internal Behavior
-            ReferenceRunBehaviors refRunB = null;
-            refRunB = InternalReferenceRunBehaviors.getReferenceRunBehaviors(refBehaviorsInternal);
+            ReferenceRunBehaviors refRunB = InternalReferenceRunBehaviors.getReferenceRunBehaviors(refBehaviorsInternal);
             if (refRunB != null) {
                 limitSwitchBehavior += IntToCharByteArray.ByteArrayToInt(refRunB.Behaviors);
             }
             //Get normalRun internal Behavior
-            NormalRunBehaviors norRunB = null;
-            norRunB = InternalNormalRunBehaviors.getNormalRunBehaviors(norBahaviorsInternal);
+            NormalRunBehaviors norRunB = InternalNormalRunBehaviors.getNormalRunBehaviors(norBahaviorsInternal);
             if (norRunB != null) {
                 limitSwitchBehavior += IntToCharByteArray.ByteArrayToInt(norRunB.Behaviors);
             }
@@ -886,15 +884,13 @@ namespace CommandsPD4I {
             int answer = this.ReadAndGetIntResponseFromCommand(limitSwitchBehaviorCommand, this.motorAddress);
             //Test which behavior matches
             //internal
-            ReferenceRunBehaviors refB = null;
-            refB = InternalReferenceRunBehaviors.getReferenceRunBehaviors(answer);
+            ReferenceRunBehaviors refB = InternalReferenceRunBehaviors.getReferenceRunBehaviors(answer);
             if (refB != null) {
                 refBehaviorsInternal = IntToCharByteArray.ByteArrayToInt(refB.Behaviors);
                 refIntSet = true;
                 refB = null;
             }
-            NormalRunBehaviors norB = null;
-            norB = InternalNormalRunBehaviors.getNormalRunBehaviors(answer);
+            NormalRunBehaviors norB = InternalNormalRunBehaviors.getNormalRunBehaviors(answer);
             if (norB != null) {
                 norBahaviorsInternal = IntToCharByteArray.ByteArrayToInt(norB.Behaviors);
                 norIntSet = true;
@@ -1044,8 +1040,7 @@ namespace CommandsPD4I {
         public int GetPositionType(int operationNumber) {
             IPositionModeCommand positionTypeCommand = this.commandFactory.getPositionModeCommand(this.motorAddress);
             positionTypeCommand.OperationNumber = operationNumber;
-            int answer = this.ReadAndGetIntResponseFromCommand(positionTypeCommand, this.motorAddress);
-            return answer;
+            return this.ReadAndGetIntResponseFromCommand(positionTypeCommand, this.motorAddress);
         }
 
         /// <summary>
@@ -1100,7 +1095,7 @@ namespace CommandsPD4I {
         /// <returns>Flag, ob der Befehl erfolgreich war</returns>
         public bool SetMaxFrequency2(int maxFrequency2) {
             IMaxFrequencyCommand maxFrequency2Command = this.commandFactory.getMaxFrequency2Command(this.motorAddress);
-            maxFrequency2Command.MaxFrequency = (double)maxFrequency2;
+            maxFrequency2Command.MaxFrequency = maxFrequency2;
             return this.WriteCommand(maxFrequency2Command, this.motorAddress);
         }
 
@@ -1146,7 +1141,7 @@ namespace CommandsPD4I {
             IDirectionCommand directionCommand = this.commandFactory.getRotationDirectionCommand(this.motorAddress);
             directionCommand.OperationNumber = operationNumber;
             this.ReadAndGetIntResponseFromCommand(directionCommand, motorAddress);
-            return (int)directionCommand.DirectionType.Value();
+            return directionCommand.DirectionType.Value();
 
         }
 
@@ -1227,7 +1222,7 @@ namespace CommandsPD4I {
             this.ReadAndGetIntResponseFromCommand(rampTypeCommand, motorAddress);
             //test whether command was successful:
             if (!rampTypeCommand.QuestionMark) {
-                rampType = (int)rampTypeCommand.RampType.Value();
+                rampType = rampTypeCommand.RampType.Value();
             } else {
                 this.ErrorMessage.setError(true, Messages.errorGetRampType,
                     (int)ErrorMessageWheel.GetRampTypeError, this.Supportlog, new StackTrace(true));
@@ -2154,8 +2149,7 @@ namespace CommandsPD4I {
             ICommand statusCommand = commandFactory.getStatusCommand(motorAddress);
             if (this.ReadCommand(statusCommand, this.motorAddress)) {
                 if (statusCommand.Response.Length > 6) {              
-                    char a = Convert.ToChar(statusCommand.Response[4]);
-                    answer = a.ToString() + Convert.ToChar(statusCommand.Response[5]).ToString() + Convert.ToChar(statusCommand.Response[6]).ToString();
+                    answer = Convert.ToChar(statusCommand.Response[4]).ToString() + Convert.ToChar(statusCommand.Response[5]).ToString() + Convert.ToChar(statusCommand.Response[6]).ToString();
                     statusbyte = Byte.Parse(answer);
                     return true;
                 }
@@ -2182,8 +2176,7 @@ namespace CommandsPD4I {
                 IStatusCommand statusCommand = this.commandFactory.getStatusCommand(selectedMotor);
                 if (this.ReadCommand(statusCommand, selectedMotor)) {
                     if (statusCommand.Response.Length > 6) {
-                        char a = Convert.ToChar(statusCommand.Response[4]);
-                        answer = a.ToString() + Convert.ToChar(statusCommand.Response[5]).ToString() + Convert.ToChar(statusCommand.Response[6]).ToString();
+                        answer = Convert.ToChar(statusCommand.Response[4]).ToString() + Convert.ToChar(statusCommand.Response[5]).ToString() + Convert.ToChar(statusCommand.Response[6]).ToString();
                         statusbyte = Byte.Parse(answer);
                         return true;
                     }
