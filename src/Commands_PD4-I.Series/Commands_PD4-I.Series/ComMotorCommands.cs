@@ -832,7 +832,6 @@ namespace CommandsPD4I {
         /// <param name="norBahaviorsExternal">der externe Positionierungsendschalter</param>
         /// <returns>Flag, ob der Befehl erfolgreich war</returns>
         public bool SetLimitSwitchBehavior(int refBehaviorsInternal, int norBahaviorsInternal, int refBehaviorsExternal, int norBahaviorsExternal) {
-            NumberToByte numToByte = new NumberToByte();
             int limitSwitchBehavior = 0;
 
             //Get rererence Run internal Behavior

@@ -1,7 +1,0 @@
-namespace Command.Configuration {
-    /// <summary>
-    /// Umwandlung von Zahlen in Bytes (die Umwandlung selbst liegt in IntToCharByteArray)
-    /// </summary>
-    public class NumberToByte {
-    }
-}
